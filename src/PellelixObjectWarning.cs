@@ -2,6 +2,7 @@ using System;
 
 namespace Pellelix.QuickIntegrationKit {
     ///<summary>An exception that should be warned about rather than displayed as error.</summary>
+    [Serializable]
     public class PellelixObjectWarning : ApplicationException {
         /// <summary>
         /// Used by the runtime to rebuild the exception when deserializing it, such as across

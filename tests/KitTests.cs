@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Reflection;
+using System.Runtime.Serialization;
 using Pellelix.QuickIntegrationKit;
 using Xunit;
 
@@ -28,5 +30,16 @@ public class KitTests {
             Assert.Equal("Address unchecked", warning.Message);
             Assert.Same(inner, warning.InnerException);
         }
+    }
+
+    [Fact]
+    public void WarningSurvivesSerialization() {
+        var serializer = new DataContractSerializer(typeof(PellelixObjectWarning));
+        var stream = new MemoryStream();
+        serializer.WriteObject(stream, new PellelixObjectWarning("Address unchecked", new PellelixObjectWarning("zip code missing")));
+        stream.Position = 0;
+        var warning = (PellelixObjectWarning)serializer.ReadObject(stream);
+        Assert.Equal("Address unchecked", warning.Message);
+        Assert.Equal("zip code missing", Assert.IsType<PellelixObjectWarning>(warning.InnerException).Message);
     }
 }
